@@ -1289,7 +1289,7 @@ namespace TELRINIA.ConfigurationManager {
             this.numberOfOccupantsField = "Editable, not required";
             this.occupantTypeField = "Editable, not required";
             this.residenceTypeField = "Editable, not required";
-            this.contactField = "Edtiable, not required";
+            this.contactField = "Editable, not required";
             this.insuranceField = "Editable, not required";
             this.needsAssessmentField = "Off";
             this.photoFileNamesField = "Editable, not required";
@@ -1425,7 +1425,7 @@ namespace TELRINIA.ConfigurationManager {
         
     /// <remarks/>
        public ARM360ConfigurationHousingConfigGeneralDamageConfig() {
-            this.permitsNeededField = "Editable, not requried";
+            this.permitsNeededField = "Editable, not required";
             this.priorFloodDamageField = "Editable, not required";
             this.powerRemainOffField = "Editable, not required";
             this.engineeringNeededForRepairField = "Editable, not required";

@@ -522,7 +522,7 @@ namespace TELRINIA.ConfigurationManager {
             this.structureNeedsTarpField = "Editable, not required";
             this.poolSafetyField = "Editable, not required";
             this.placardIssuedField = "Editable, not required";
-            this.fireDescriptionField = "Editable, not requried";
+            this.fireDescriptionField = "Editable, not required";
             this.floodDescriptionField = "Editable, not required";
             this.entryRestrictionsField = "Editable, not required";
             this.needBarricadesField = "Editable, not required";

@@ -87,12 +87,18 @@ namespace TELRINIA.ConfigurationManager.Tests
         public void Load_KeepsTheClassDefaultOfAFieldThatTheFileLeavesOut()
         {
             string path = WriteFile("in.xml", Configuration(
-                "<HousingConfig><StructureDamageConfig><Roof>Required</Roof></StructureDamageConfig></HousingConfig>"));
+                "<HousingConfig><StructureDamageConfig><Roof>Required</Roof></StructureDamageConfig>"
+                + "<GeneralDamageConfig /><MiscellaneousConfig /></HousingConfig>"
+                + "<OtherConfig><GeneralDamageConfig /></OtherConfig>"));
 
-            ARM360ConfigurationHousingConfigStructureDamageConfig damage = ARM360Configuration.Load(path).HousingConfig.StructureDamageConfig;
+            ARM360Configuration config = ARM360Configuration.Load(path);
+            ARM360ConfigurationHousingConfigStructureDamageConfig damage = config.HousingConfig.StructureDamageConfig;
 
             Assert.Equal("Required", damage.Roof);
             Assert.Equal("Yes", damage.Damage);
+            Assert.Equal("Editable, not required", config.HousingConfig.GeneralDamageConfig.PermitsNeeded);
+            Assert.Equal("Editable, not required", config.HousingConfig.MiscellaneousConfig.Contact);
+            Assert.Equal("Editable, not required", config.OtherConfig.GeneralDamageConfig.FireDescription);
         }
 
         [Fact]
