@@ -40,8 +40,7 @@ namespace TELRINIA.ConfigurationManager
 				using (XmlReader reader = XmlReader.Create(fs, settings))
 				{
 					XmlSerializer s = new XmlSerializer(typeof(ARM360Configuration));
-					ARM360Configuration config = (ARM360Configuration)s.Deserialize(reader);
-					return config;
+					return (ARM360Configuration)s.Deserialize(reader);
 				}
 			}
 		}
@@ -54,7 +53,6 @@ namespace TELRINIA.ConfigurationManager
 			{
 				XmlSerializer xs = new XmlSerializer(typeof(ARM360Configuration));
 				xs.Serialize(fs, this);
-				xs = null;
 			}
 		}
 
